@@ -1,0 +1,34 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public class trapaktifJS : MonoBehaviour
+{
+
+    public GameObject trapobje;
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void OnCollisionEnter(Collision temas16)
+    {
+        if (temas16.gameObject.tag == "Player")
+        {
+            // Only raises TrapJS.aktif; the trap fires on its next Update. Another Player contact
+            // triggers it again.
+            TrapJS TRAP = ((TrapJS)(this.trapobje.GetComponent(typeof(TrapJS))));
+            TRAP.aktif = true;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}
