@@ -111,10 +111,7 @@ namespace UnityEngine
 
 		static float Derece(double radyan)
 		{
-			double d = Math.Round(radyan * 180 / Math.PI, 4);
-			d %= 360;
-			if (d < 0) d += 360;
-			return d >= 360 ? 0 : (float)d;
+			return (float)((Math.Round(radyan * 180 / Math.PI, 4) % 360 + 360) % 360);
 		}
 
 		public static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);

@@ -60,6 +60,8 @@ namespace UnityEngine
 
 		public Component GetComponent(Type type) => bilesenler.FirstOrDefault(type.IsInstanceOfType);
 
+		public Component[] GetComponents(Type type) => bilesenler.Where(type.IsInstanceOfType).ToArray();
+
 		public Component AddComponent(Type componentType)
 		{
 			var bilesen = (Component)Activator.CreateInstance(componentType);
