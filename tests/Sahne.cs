@@ -1,0 +1,21 @@
+using UnityEngine;
+using Xunit;
+
+// Engine state is static: the tests run one at a time, each from an empty scene.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Builds levels from the start's lines, as the game runs them.</summary>
+public abstract class Sahne
+{
+	protected readonly Oynatici oynatici = new Oynatici();
+
+	protected Sahne() => Motor.Sifirla();
+
+	protected void Oyna(string satirlar) => oynatici.Calistir(satirlar.Split('\n'));
+
+	protected GameObject Nesne(string ad) => oynatici.Nesne(ad);
+
+	protected T Bilesen<T>(string ad) where T : Component => (T)Nesne(ad).GetComponent(typeof(T));
+
+	protected bool Aktif(string ad) => Nesne(ad).activeSelf;
+}
