@@ -62,7 +62,7 @@ public class Oynatici
 				Input.FareTusuAyarla(int.Parse(parca[1]), parca[2] == "down");
 				break;
 			case "axis":
-				Input.EksenAyarla(parca[1], Sayi(parca[2]));
+				Input.EksenAyarla(string.Join(" ", parca[1..^1]), Sayi(parca[^1]));
 				break;
 			case "send":
 				object arguman = parca.Length < 4 ? null : parca[3].Contains(',') ? new Vector2(Vektor(parca[3]).x, Vektor(parca[3]).y) : Sayi(parca[3]);
