@@ -201,6 +201,8 @@ public class ControlJS : MonoBehaviour
 					comelme = num0conv6;
 					float num7 =  0.920000f;
 					animation["comel"].time = num7;
+					comelcoll.SetActive(false);
+					collider.isTrigger = false;
 				}
 			}
 		}
@@ -442,7 +444,7 @@ public class ControlJS : MonoBehaviour
 					}
 					animation.Play("comelsag");
 					animation.CrossFade("comelsag");
-					animation["geriyuru"].speed = 1.500000f;
+					animation["comelsag"].speed = 1.500000f;
 					float num28 =  450;
 					float num0conv27 = System.Convert.ToSingle(num28);
 					Vector3 vector202 =  transform.right;

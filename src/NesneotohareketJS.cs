@@ -47,7 +47,7 @@ public class NesneotohareketJS : MonoBehaviour
         {
             if (durum2 == 1)
             {
-                // durum2 makes the timer start once; after timout seconds invfn stops the x motion
+                // durum2 makes the timer start once; after timout seconds invfn stops the motion
                 // and releases the shared state.
                 Invoke("invfn", timout);
                 durum2 = 0;
@@ -61,22 +61,20 @@ public class NesneotohareketJS : MonoBehaviour
                 float num = (position.x = x);
                 transform.position = position;
             }
-        }
-        // y and z movement sit outside the durum check, so they run every frame whenever their
-        // flags are set.
-        if (ybool == true && !(transform.position.y == ymax))
-        {
-            float y = transform.position.y + hiz;
-            Vector3 position2 = transform.position;
-            float num2 = (position2.y = y);
-            transform.position = position2;
-        }
-        if (zbool == true && !(transform.position.z == zmax))
-        {
-            float z = transform.position.z + hiz;
-            Vector3 position3 = transform.position;
-            float num3 = (position3.z = z);
-            transform.position = position3;
+            if (ybool == true && !(transform.position.y == ymax))
+            {
+                float y = transform.position.y + hiz;
+                Vector3 position2 = transform.position;
+                float num2 = (position2.y = y);
+                transform.position = position2;
+            }
+            if (zbool == true && !(transform.position.z == zmax))
+            {
+                float z = transform.position.z + hiz;
+                Vector3 position3 = transform.position;
+                float num3 = (position3.z = z);
+                transform.position = position3;
+            }
         }
     }
 
