@@ -302,14 +302,6 @@ frames 1");
 		Assert.Equal(0, CamJS.sinirdurum);
 	}
 
-	const string Nisan = @"level t
-object nokta
-object ico off
-object gorus
-add gorus Collider
-add gorus NesnegorkupJS noktaGO=@nokta nesnealicoGO=@ico
-";
-
 	[Fact]
 	public void Nisan_tetigi_hedefin_adini_ve_katmanini_yayinlar_almaktancik_sifirlar()
 	{
@@ -328,10 +320,7 @@ add gorus NesnegorkupJS noktaGO=@nokta nesnealicoGO=@ico
 	[Fact]
 	public void Kullanma_nisanlanan_nesneye_katmanina_gore_is_yaptirir()
 	{
-		Oyna(Nisan + @"object sayfa off
-object el
-add el NesnealJS sayfaGO=@sayfa
-object tas tag=hitsp layer=12
+		Oyna(Nisan + @"object tas tag=hitsp layer=12
 add tas Collider
 add tas AudioSource
 add tas Simgetasjs

@@ -7,6 +7,18 @@ using Xunit;
 /// <summary>Builds levels from the start's lines, as the game runs them.</summary>
 public abstract class Sahne
 {
+	/// <summary>The crosshair and the hand that uses what it aims at.</summary>
+	protected const string Nisan = @"level t
+object nokta
+object ico off
+object gorus
+add gorus Collider
+add gorus NesnegorkupJS noktaGO=@nokta nesnealicoGO=@ico
+object sayfa off
+object el
+add el NesnealJS sayfaGO=@sayfa
+";
+
 	protected readonly Oynatici oynatici = new Oynatici();
 
 	protected Sahne() => Motor.Sifirla();
