@@ -237,8 +237,10 @@ namespace UnityEngine
 				Mesajlar("FixedUpdate");
 				foreach (var govde in Bilesenler<Rigidbody>()) govde.Ilerle(Time.fixedDeltaTime);
 			}
-			for (var cagri = cagrilar.OrderBy(c => c.zaman).FirstOrDefault(); cagri.betik != null && cagri.zaman <= saat + 1e-6; cagri = cagrilar.OrderBy(c => c.zaman).FirstOrDefault())
+			while (cagrilar.Count > 0)
 			{
+				var cagri = cagrilar.OrderBy(c => c.zaman).First();
+				if (cagri.zaman > saat + 1e-6) break;
 				cagrilar.Remove(cagri);
 				if (cagri.betik) Mesaj(cagri.betik, cagri.ad);
 			}
