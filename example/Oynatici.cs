@@ -7,7 +7,7 @@ using UnityEngine;
 
 public class Oynatici
 {
-	readonly List<List<string>> seviyeler = new List<List<string>>();
+	readonly List<List<string[]>> seviyeler = new List<List<string[]>>();
 	bool oynaniyor;
 
 	public static void Main(string[] args)
@@ -28,26 +28,26 @@ public class Oynatici
 		{
 			if (Application.cikildi) return;
 			var parca = satir.Split('#')[0].Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-			if (parca.Length > 0) Komut(parca, satir);
+			if (parca.Length > 0) Komut(parca);
 		}
 	}
 
-	void Komut(string[] parca, string satir)
+	void Komut(string[] parca)
 	{
 		if (!oynaniyor)
 		{
 			if (parca[0] == "level")
 			{
 				Motor.Seviyeler.Add(parca[1]);
-				seviyeler.Add(new List<string>());
+				seviyeler.Add(new List<string[]>());
 			}
 			else if (parca[0] == "play")
 			{
 				oynaniyor = true;
-				Motor.SeviyeKurucu = seviye => seviyeler[seviye].ForEach(s => Kur(s.Split('#')[0].Split((char[])null, StringSplitOptions.RemoveEmptyEntries)));
+				Motor.SeviyeKurucu = seviye => seviyeler[seviye].ForEach(Kur);
 				Motor.SeviyeYukle(0);
 			}
-			else seviyeler[^1].Add(satir);
+			else seviyeler[^1].Add(parca);
 			return;
 		}
 		switch (parca[0])
@@ -87,7 +87,6 @@ public class Oynatici
 	/// <summary>The level lines: object, add and set.</summary>
 	void Kur(string[] parca)
 	{
-		if (parca.Length == 0) return;
 		if (parca[0] == "object")
 		{
 			var nesne = new GameObject(parca[1]);

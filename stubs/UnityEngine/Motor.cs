@@ -136,7 +136,7 @@ namespace UnityEngine
 	public class Transform : Component
 	{
 		Transform ebeveyn;
-		readonly List<Transform> cocuklar = new List<Transform>();
+		internal readonly List<Transform> cocuklar = new List<Transform>();
 
 		public Vector3 localPosition { get; set; }
 
@@ -301,7 +301,7 @@ namespace UnityEngine
 
 		static void Kaldir(GameObject nesne)
 		{
-			foreach (var cocuk in nesneler.Where(n => n.transform.parent == nesne.transform).ToList()) Kaldir(cocuk);
+			foreach (var cocuk in nesne.transform.cocuklar.ToList()) Kaldir(cocuk.gameObject);
 			nesne.yokedildi = true;
 			nesne.bilesenler.ForEach(bilesen => bilesen.yokedildi = true);
 			nesneler.Remove(nesne);
