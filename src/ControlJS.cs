@@ -62,8 +62,8 @@ public class ControlJS : MonoBehaviour
 		comelme = 0;
 		Debug.Log(PlayerPrefs.GetString("saveyer"));
 		// A saved position is restored only if the last checkpoint was s1save and the scene is
-		// 0Seviye1. The rotation sets only x, y and z of the quaternion and keeps the current w.
-		// The stored values are the same raw x, y and z saved at the checkpoint.
+		// 0Seviye1. The rotation sets x, y, z and w of the quaternion to the raw values saved at
+		// the checkpoint.
 		if ( PlayerPrefs.GetString("saveyer") == "s1save" )
 		{
 			if ( Application.loadedLevelName == "0Seviye1" )
@@ -98,6 +98,11 @@ public class ControlJS : MonoBehaviour
 				float num0conv6 = System.Convert.ToSingle(num5);
 				vector195.z = num0conv6;
 				this.transform.rotation = vector195;
+				float num6 =  PlayerPrefs.GetFloat("saverw");
+				Quaternion vector196 =  transform.rotation;
+				float num0conv7 = System.Convert.ToSingle(num6);
+				vector196.w = num0conv7;
+				this.transform.rotation = vector196;
 			}
 		}
 		return;
@@ -668,7 +673,7 @@ public class ControlJS : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// A layer-17 trigger saves the scene, position, rotation x/y/z and the trigger's name. The
+	/// A layer-17 trigger saves the scene, position, rotation x/y/z/w and the trigger's name. The
 	/// saved name is what Start compares to s1save.
 	/// </summary>
 	public virtual void OnTriggerEnter( Collider temas1 )
@@ -686,6 +691,7 @@ public class ControlJS : MonoBehaviour
 			PlayerPrefs.SetFloat("saverx", transform.rotation.x);
 			PlayerPrefs.SetFloat("savery", transform.rotation.y);
 			PlayerPrefs.SetFloat("saverz", transform.rotation.z);
+			PlayerPrefs.SetFloat("saverw", transform.rotation.w);
 			PlayerPrefs.SetString("saveyer", ((UnityEngine.Object) temas1.gameObject).name);
 		}
 		// A "seviyeson" trigger sets yuklebilgi to 2, while falls and kazik hits set it to 1.

@@ -207,11 +207,13 @@ frames 1
 set oyuncu Transform localPosition=5,1,7
 send oyuncu dondurFN 15,0
 trigger oyuncu s1save enter");
+		var ileri = Nesne("oyuncu").transform.forward;
 		Assert.Equal(("0Seviye1", "s1save", 5f), (PlayerPrefs.GetString("savelevel"), PlayerPrefs.GetString("saveyer"), PlayerPrefs.GetFloat("savex")));
 		Application.LoadLevel(0);
 		Oyna("frames 2");
 		var yer = Nesne("oyuncu").transform;
 		Assert.Equal((5f, 7f, 90f), (yer.position.x, yer.position.z, yer.eulerAngles.y));
+		Assert.True((ileri - yer.forward).magnitude < 0.001f);
 	}
 
 	[Fact]
