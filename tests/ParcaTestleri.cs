@@ -231,6 +231,7 @@ frames 1");
 		Assert.False(Aktif("ates") || Bilesen<ParticleSystem>("ates").isPlaying);
 		Oyna("collide uzak oyuncu enter\nframes 10");
 		Assert.Equal(170f, Nesne("simge").transform.eulerAngles.y);
+		Assert.True(Aktif("ates") && Bilesen<ParticleSystem>("ates").isPlaying);
 	}
 
 	[Fact]

@@ -113,7 +113,7 @@ namespace UnityEngine
 
 	public class ParticleSystem : Component
 	{
-		public bool isPlaying { get; private set; } = true;
+		public bool isPlaying { get; internal set; } = true;
 
 		public void Stop() => isPlaying = false;
 	}

@@ -46,7 +46,12 @@ namespace UnityEngine
 
 		public bool activeInHierarchy => aktif && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
-		public void SetActive(bool value) => aktif = value;
+		/// <summary>Switching an inactive object on plays its particle system again, as on waking.</summary>
+		public void SetActive(bool value)
+		{
+			if (value && !aktif && particleSystem != null) particleSystem.isPlaying = true;
+			aktif = value;
+		}
 
 		public AudioSource audio => (AudioSource)GetComponent(typeof(AudioSource));
 
