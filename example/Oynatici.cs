@@ -161,7 +161,8 @@ public class Oynatici
 		{
 			foreach (var anahtar in PlayerPrefs.Anahtarlar) Console.WriteLine($"PlayerPrefs.{anahtar.Key}={Yaz(anahtar.Value)}");
 		}
-		else Uyeler(Tur(ad), null, ad, BindingFlags.Static);
+		else if (Tur(ad) is Type tur) Uyeler(tur, null, ad, BindingFlags.Static);
+		else Console.WriteLine($"{ad}: no such object in the scene, nor PlayerPrefs or a class");
 	}
 
 	static void Uyeler(Type tur, object sahip, string onek, BindingFlags flags)
