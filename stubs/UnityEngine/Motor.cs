@@ -315,7 +315,7 @@ namespace UnityEngine
 		internal static IEnumerable<T> Bilesenler<T>() where T : Component =>
 			nesneler.Where(n => n.activeInHierarchy).SelectMany(n => n.bilesenler.OfType<T>()).ToList();
 
-		static IEnumerable<MonoBehaviour> Calisanlar() => Bilesenler<MonoBehaviour>().Where(betik => betik.enabled && !betik.yokedildi);
+		static IEnumerable<MonoBehaviour> Calisanlar() => Bilesenler<MonoBehaviour>().Where(betik => betik.enabled);
 
 		static void Mesajlar(string ad)
 		{
