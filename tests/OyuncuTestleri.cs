@@ -62,13 +62,13 @@ add c2 AudioSource
 object ayak
 add ayak FootStepsRigidbody betonyurugo=@b1 betonkosgo=@b2 cimenyurugo=@c1 cimenkosgo=@c2
 " + Yerde + "key W down\nframes 1");
-		Assert.True(Bilesen<AudioSource>("b1").isPlaying);
+		Assert.True(Caliyor("b1"));
 		Oyna("key E down\nframes 1");
-		Assert.True(Bilesen<AudioSource>("b2").isPlaying && !Bilesen<AudioSource>("b1").isPlaying);
+		Assert.True(Caliyor("b2") && !Caliyor("b1"));
 		Oyna("key W up\nkey E up\nframes 1");
-		Assert.False(Bilesen<AudioSource>("b2").isPlaying);
+		Assert.False(Caliyor("b2"));
 		Oyna("collide oyuncu cimen stay\nkey W down\nframes 1");
-		Assert.True(Bilesen<AudioSource>("c1").isPlaying);
+		Assert.True(Caliyor("c1"));
 	}
 
 	[Fact]

@@ -5,8 +5,6 @@ public class ParcaTestleri : Sahne
 {
 	const string Oyuncu = "object oyuncu tag=Player\nadd oyuncu Collider\n";
 
-	bool Caliyor(string ad) => Bilesen<AudioSource>(ad).isPlaying;
-
 	[Fact]
 	public void Not_sayfasi_tiklaninca_dilindeki_yaziyi_gosterir_kapat_dugmesi_kapatir()
 	{

@@ -30,4 +30,6 @@ add el NesnealJS sayfaGO=@sayfa
 	protected T Bilesen<T>(string ad) where T : Component => (T)Nesne(ad).GetComponent(typeof(T));
 
 	protected bool Aktif(string ad) => Nesne(ad).activeSelf;
+
+	protected bool Caliyor(string ad) => Bilesen<AudioSource>(ad).isPlaying;
 }
