@@ -239,7 +239,10 @@ public class ControlJS : MonoBehaviour
 		{
 			animation["comel"].speed = 0.600000f;
 			animation.CrossFade("comel");
-			Invoke("comelsifir", 1);
+			if ( !IsInvoking("comelsifir") )
+			{
+				Invoke("comelsifir", 1);
+			}
 			animation.Play("comel");
 		}
 		// The static flags let on-screen controls stand in for the keys. A value other than 0 acts

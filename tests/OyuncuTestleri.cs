@@ -84,6 +84,8 @@ add ayak FootStepsRigidbody betonyurugo=@b1 betonkosgo=@b2 cimenyurugo=@c1 cimen
 		Assert.False(Aktif("comelcoll") || Bilesen<Collider>("oyuncu").isTrigger);
 		Oyna("frames 45");
 		Assert.Equal(0, ControlJS.comelme);
+		Oyna("key C down\nframes 1\nkey C up\nframes 60");
+		Assert.Equal(2, ControlJS.comelme);
 	}
 
 	[Fact]

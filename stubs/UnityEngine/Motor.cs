@@ -136,6 +136,10 @@ namespace UnityEngine
 		internal bool basladi;
 
 		public void Invoke(string methodName, float time) => Motor.cagrilar.Add((this, methodName, Motor.saat + time));
+
+		public void CancelInvoke(string methodName) => Motor.cagrilar.RemoveAll(c => c.betik == this && c.ad == methodName);
+
+		public bool IsInvoking(string methodName) => Motor.cagrilar.Exists(c => c.betik == this && c.ad == methodName);
 	}
 
 	public class Transform : Component
