@@ -22,6 +22,8 @@ public class Simgetasjs : MonoBehaviour
     public virtual void Start()
     {
         Debug.Log(transform.rotation.eulerAngles.y);
+        // No turn yet: no target, so the first turn takes nothing off the count.
+        dreceekle = -1;
     }
 
     public virtual void Update()
@@ -57,14 +59,14 @@ public class Simgetasjs : MonoBehaviour
         {
             // Remove this stone's old contribution before computing the new target, so the count
             // never counts one stone twice.
-            if (dreceekle == dogruyer)
+            if (dreceekle % 360 == dogruyer % 360)
             {
                 S1cikJS.ciksayi--;
             }
-            // Target is current yaw plus 90, so a stone at 90 aims for 180; dogruyer must be one
-            // of these reachable multiples.
-            dreceekle = (int)(transform.rotation.eulerAngles.y + 90f);
-            if (dreceekle == dogruyer)
+            // Target is current yaw plus 90, rounded to a whole degree, so a stone at 90 aims for
+            // 180; dogruyer must be one of these reachable multiples, and 360 counts as 0.
+            dreceekle = (int)Math.Round(transform.rotation.eulerAngles.y + 90f);
+            if (dreceekle % 360 == dogruyer % 360)
             {
                 S1cikJS.ciksayi++;
                 Debug.Log(S1cikJS.ciksayi);
@@ -86,7 +88,7 @@ public class Simgetasjs : MonoBehaviour
                 rotation.eulerAngles = eulerAngles;
                 transform.rotation = rotation;
             }
-            if (!(dreceekle <= transform.rotation.eulerAngles.y))
+            if (!(dreceekle <= Math.Round(transform.rotation.eulerAngles.y)))
             {
                 // Turns 5 degrees per frame until yaw reaches the target, so a quarter turn takes
                 // 18 frames.

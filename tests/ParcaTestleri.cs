@@ -58,6 +58,12 @@ add sayac S1cikJS
 object tas
 add tas AudioSource
 add tas Simgetasjs dogruyer=90
+object tas0 turn=0,270,0
+add tas0 AudioSource
+add tas0 Simgetasjs dogruyer=0
+object yamuk turn=0,89.9999,0
+add yamuk AudioSource
+add yamuk Simgetasjs dogruyer=180
 play
 frames 1
 set tas Simgetasjs durumsw=true
@@ -68,6 +74,11 @@ frames 2");
 		Assert.False(Caliyor("tas") || Bilesen<Simgetasjs>("tas").donaktif);
 		Oyna("set tas Simgetasjs durumsw=true\nframes 20");
 		Assert.Equal((180f, 0), (Nesne("tas").transform.eulerAngles.y, S1cikJS.ciksayi));
+		// 0 is reached past 354 and counted; a yaw just under a whole degree still aims for 180.
+		Oyna("set tas0 Simgetasjs durumsw=true\nframes 25");
+		Assert.Equal((0f, 1), (Nesne("tas0").transform.eulerAngles.y, S1cikJS.ciksayi));
+		Oyna("set tas0 Simgetasjs durumsw=true\nset yamuk Simgetasjs durumsw=true\nframes 25");
+		Assert.Equal((180.0, 1), (Math.Round(Nesne("yamuk").transform.eulerAngles.y), S1cikJS.ciksayi));
 	}
 
 	[Fact]
