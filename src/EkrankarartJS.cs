@@ -57,8 +57,8 @@ public class EkrankarartJS : MonoBehaviour
 			if (!(Time.timeScale <= 0.1f))
 			{
 				// yuklebilgi / 2 is integer division, so 1 gives 0 and 2 gives 1; timeScale
-				// therefore drops by 0.95 or 1.95 per frame while above 0.1.
-				Time.timeScale -= 0.95f + yuklebilgi / 2;
+				// therefore drops by 0.95 or 1.95 per frame while above 0.1, and stops at 0.
+				Time.timeScale = Math.Max(0f, Time.timeScale - (0.95f + yuklebilgi / 2));
 			}
 			float num3 = ((Component)this).guiTexture.color.a + 0.8f * Time.fixedDeltaTime;
 			Color val4 = ((Component)this).guiTexture.color;

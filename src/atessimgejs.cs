@@ -33,8 +33,9 @@ public class atessimgejs : MonoBehaviour
         bool dogru = true;
         if (this.aktif == dogru)
         {
-            // Every trigger schedules its own shutdown 4.5 s later, so an earlier schedule still
-            // runs even if the fire is re-lit.
+            // Every trigger schedules the shutdown 4.5 s later, in place of any earlier one, so a
+            // re-lit fire burns its full time.
+            this.CancelInvoke("ateskapat");
             this.Invoke("ateskapat", 4.5f);
             this.atesANM.SetActive(true);
             this.atesGO.SetActive(true);
