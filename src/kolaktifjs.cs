@@ -13,9 +13,7 @@ public class kolaktifjs : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool boolean72 =  true;
-		bool boolean73 =  ( animation.isPlaying == boolean72 );
-		if ( boolean73 )
+		if ( animation.isPlaying == true )
 		{
 			yurutme = true;
 		}

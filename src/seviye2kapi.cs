@@ -29,11 +29,9 @@ public class seviye2kapi : MonoBehaviour
 		{
 			if ( !( transform.position.y >= 7.5f ) )
 			{
-				float num0 =  ( transform.position.y + 0.050000f );
-				Vector3 vector178 =  transform.position;
-				float num0conv = System.Convert.ToSingle(num0);
-				vector178.y = num0conv;
-				this.transform.position = vector178;
+				Vector3 position =  transform.position;
+				position.y = transform.position.y + 0.050000f;
+				this.transform.position = position;
 				if ( !audio.isPlaying )
 				{
 					if ( !( transform.position.y >= 6 ) )

@@ -16,16 +16,13 @@ public class seviyesonkapijs : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool boolean74 =  true;
-		if ( durum == boolean74 )
+		if ( durum == true )
 		{
 			if ( !( transform.position.y >= 18 ) )
 			{
-				float num0 =  ( transform.position.y + 0.250000f );
-				Vector3 vector182 =  transform.position;
-				float num0conv = System.Convert.ToSingle(num0);
-				vector182.y = num0conv;
-				this.transform.position = vector182;
+				Vector3 position =  transform.position;
+				position.y = transform.position.y + 0.250000f;
+				this.transform.position = position;
 				if ( !audio.isPlaying )
 				{
 					audio.Play();

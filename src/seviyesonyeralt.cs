@@ -16,16 +16,13 @@ public class seviyesonyeralt : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool boolean75 =  true;
-		if ( durum == boolean75 )
+		if ( durum == true )
 		{
 			if ( !( transform.position.x <= 626.900024f ) )
 			{
-				float num0 =  ( transform.position.x - 0.250000f );
-				Vector3 vector183 =  transform.position;
-				float num0conv = System.Convert.ToSingle(num0);
-				vector183.x = num0conv;
-				this.transform.position = vector183;
+				Vector3 position =  transform.position;
+				position.x = transform.position.x - 0.250000f;
+				this.transform.position = position;
 				if ( !audio.isPlaying )
 				{
 					audio.Play();

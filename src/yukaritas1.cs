@@ -24,16 +24,13 @@ public class yukaritas1 : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool boolean76 =  true;
-		if ( hareketsw == boolean76 )
+		if ( hareketsw == true )
 		{
 			if ( !( transform.position.y >= 11.590000f ) )
 			{
-				float num0 =  ( transform.position.y + yukarihiz );
-				Vector3 vector184 =  transform.position;
-				float num0conv = System.Convert.ToSingle(num0);
-				vector184.y = num0conv;
-				this.transform.position = vector184;
+				Vector3 position =  transform.position;
+				position.y = transform.position.y + yukarihiz;
+				this.transform.position = position;
 				if ( !audio.isPlaying )
 				{
 					audio.Stop();
@@ -45,11 +42,9 @@ public class yukaritas1 : MonoBehaviour
 		{
 			if ( !( transform.position.y <= -43.820000f ) )
 			{
-				float num1 =  ( transform.position.y - yukarihiz );
-				Vector3 vector185 =  transform.position;
-				float num0conv2 = System.Convert.ToSingle(num1);
-				vector185.y = num0conv2;
-				this.transform.position = vector185;
+				Vector3 position =  transform.position;
+				position.y = transform.position.y - yukarihiz;
+				this.transform.position = position;
 				if ( !audio.isPlaying )
 				{
 					audio.Stop();
@@ -59,8 +54,7 @@ public class yukaritas1 : MonoBehaviour
 		}
 		if ( !( transform.position.y >= -43.700001f ) )
 		{
-			bool boolean77 =  ( audio.isPlaying == boolean76 );
-			if ( boolean77 )
+			if ( audio.isPlaying == true )
 			{
 				audio.Stop();
 			}
