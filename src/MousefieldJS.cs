@@ -56,7 +56,7 @@ public class MousefieldJS : MonoBehaviour
             // mousehiz speed are read but never applied below.
             float axis = 0f - Input.GetAxis("Mouse Y");
             float axis2 = 0f - Input.GetAxis("Mouse X");
-            float @float = PlayerPrefs.GetFloat("mousehiz") * 20f;
+            float hiz = PlayerPrefs.GetFloat("mousehiz") * 20f;
             Quaternion rotation2 = karakterC.transform.rotation;
             Vector3 eulerAngles2 = rotation2.eulerAngles;
             eulerAngles2.z = 0f;

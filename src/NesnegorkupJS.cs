@@ -68,9 +68,9 @@ public class NesnegorkupJS : MonoBehaviour
         }
     }
 
-    public virtual void OnTriggerExit(Collider temas2)
+    public virtual void OnTriggerExit(Collider temas)
     {
-        if (temas2.gameObject.tag == "hitsp")
+        if (temas.gameObject.tag == "hitsp")
         {
             // Leaving a target clears only durumbol; the stale name and layer stay until the next
             // target is entered.

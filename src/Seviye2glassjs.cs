@@ -45,18 +45,18 @@ public class Seviye2glassjs : MonoBehaviour
         }
     }
 
-    public virtual void OnTriggerStay(Collider temas21)
+    public virtual void OnTriggerStay(Collider temas)
     {
-        if (temas21.gameObject.tag == "Player")
+        if (temas.gameObject.tag == "Player")
         {
             // Stay fires every physics step, so sw1 is reasserted while the player remains inside.
             sw1 = true;
         }
     }
 
-    public virtual void OnTriggerExit(Collider temas22)
+    public virtual void OnTriggerExit(Collider temas)
     {
-        if (temas22.gameObject.tag == "Player")
+        if (temas.gameObject.tag == "Player")
         {
             sw1 = false;
         }

@@ -66,18 +66,18 @@ public class atessimgejs : MonoBehaviour
             // Stops once y reaches 180. eulerAngles reports 0..360.
             if (!(this.transform.rotation.eulerAngles.y >= 180))
             {
-                float kaskeyy = this.transform.rotation.eulerAngles.y;
+                float eskiY = this.transform.rotation.eulerAngles.y;
                 // GO1 copies this object's yaw from before the step, so it lags by one degree. At
                 // y = 90, GO1 gets 90 and this object moves to 91.
                 Quaternion goDonus = GO1.transform.rotation;
                 Vector3 goAcilar = goDonus.eulerAngles;
-                goAcilar.y = kaskeyy;
+                goAcilar.y = eskiY;
                 goDonus.eulerAngles = goAcilar;
                 GO1.transform.rotation = goDonus;
-                float kaskyy = this.transform.rotation.eulerAngles.y + 1;
+                float yeniY = this.transform.rotation.eulerAngles.y + 1;
                 Quaternion donus = this.transform.rotation;
                 Vector3 acilar = donus.eulerAngles;
-                acilar.y = kaskyy;
+                acilar.y = yeniY;
                 donus.eulerAngles = acilar;
                 this.transform.rotation = donus;
             }
@@ -87,16 +87,16 @@ public class atessimgejs : MonoBehaviour
             // Stops at 1 or below, so the yaw never steps under 0 and wraps to 359.
             if (!(this.transform.rotation.eulerAngles.y <= 1))
             {
-                float kaskeyy = this.transform.rotation.eulerAngles.y;
+                float eskiY = this.transform.rotation.eulerAngles.y;
                 Quaternion goDonus = GO1.transform.rotation;
                 Vector3 goAcilar = goDonus.eulerAngles;
-                goAcilar.y = kaskeyy;
+                goAcilar.y = eskiY;
                 goDonus.eulerAngles = goAcilar;
                 GO1.transform.rotation = goDonus;
-                float kaskyy = this.transform.rotation.eulerAngles.y - 1;
+                float yeniY = this.transform.rotation.eulerAngles.y - 1;
                 Quaternion donus = this.transform.rotation;
                 Vector3 acilar = donus.eulerAngles;
-                acilar.y = kaskyy;
+                acilar.y = yeniY;
                 donus.eulerAngles = acilar;
                 this.transform.rotation = donus;
             }

@@ -17,9 +17,9 @@ public class atestuzak1 : MonoBehaviour
     {
     }
 
-    public virtual void OnCollisionEnter(Collision temas14)
+    public virtual void OnCollisionEnter(Collision temas)
     {
-        if (temas14.gameObject.tag == "Player")
+        if (temas.gameObject.tag == "Player")
         {
             // Looks up the target by name on every Player hit. If no active object has that name,
             // Find returns null and this line throws.

@@ -17,10 +17,10 @@ public class daireseltesteredonJS : MonoBehaviour
     {
         // Adds donmehiz degrees per frame, not per second. At the default 0.5 and 60 fps that is
         // 30 degrees a second.
-        float daireeyy = this.transform.rotation.eulerAngles.z + this.donmehiz;
+        float yeniZ = this.transform.rotation.eulerAngles.z + this.donmehiz;
         Quaternion donus = this.transform.rotation;
         Vector3 acilar = donus.eulerAngles;
-        acilar.z = daireeyy;
+        acilar.z = yeniZ;
         donus.eulerAngles = acilar;
         this.transform.rotation = donus;
     }

@@ -13,11 +13,11 @@ public class prisondoorJS : MonoBehaviour
     {
     }
 
-    public virtual void OnCollisionEnter(Collision temas18)
+    public virtual void OnCollisionEnter(Collision temas)
     {
         // Plays only for objects on layer 15 hitting while this body moves faster than 0.4 along
         // positive x.
-        if (temas18.gameObject.layer == 15 && !(rigidbody.velocity.x <= 0.4f))
+        if (temas.gameObject.layer == 15 && !(rigidbody.velocity.x <= 0.4f))
         {
             audio.Play();
         }

@@ -26,9 +26,9 @@ public class s2camset1 : MonoBehaviour
 	/// On the player entering the trigger, sets the player camera's far clip plane to camfar, 38.86
 	/// by default.
 	/// </summary>
-	public virtual void OnTriggerEnter( Collider temas25 )
+	public virtual void OnTriggerEnter( Collider temas )
 	{
-		if ( temas25.gameObject.tag == "Player" )
+		if ( temas.gameObject.tag == "Player" )
 		{
 			playercam.farClipPlane = camfar;
 		}

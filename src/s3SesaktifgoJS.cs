@@ -18,9 +18,9 @@ public class s3SesaktifgoJS : MonoBehaviour
 		return;
 	}
 	
-	public virtual void OnTriggerEnter( Collider temas32 )
+	public virtual void OnTriggerEnter( Collider temas )
 	{
-		if ( temas32.gameObject.tag == "Player" )
+		if ( temas.gameObject.tag == "Player" )
 		{
 			// durum lets the falling sound play only on the player's first entry. The second sound
 			// follows 0.6 seconds later.

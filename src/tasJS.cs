@@ -17,17 +17,17 @@ public class tasJS : MonoBehaviour
     {
         // Copies x, then y, then z. The net effect is that tasgolge sits exactly at this object's
         // position.
-        float tasgolgggex = this.transform.position.x;
+        float tasX = this.transform.position.x;
         Vector3 golgeKonumX = this.tasgolge.transform.position;
-        golgeKonumX.x = tasgolgggex;
+        golgeKonumX.x = tasX;
         this.tasgolge.transform.position = golgeKonumX;
-        float tasgolgggey = this.transform.position.y;
+        float tasY = this.transform.position.y;
         Vector3 golgeKonumY = this.tasgolge.transform.position;
-        golgeKonumY.y = tasgolgggey;
+        golgeKonumY.y = tasY;
         this.tasgolge.transform.position = golgeKonumY;
-        float tasgolgggez = this.transform.position.z;
+        float tasZ = this.transform.position.z;
         Vector3 golgeKonumZ = this.tasgolge.transform.position;
-        golgeKonumZ.z = tasgolgggez;
+        golgeKonumZ.z = tasZ;
         this.tasgolge.transform.position = golgeKonumZ;
     }
 

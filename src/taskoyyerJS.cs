@@ -17,9 +17,9 @@ public class taskoyyerJS : MonoBehaviour
     {
     }
 
-    public virtual void OnCollisionEnter(Collision temas11)
+    public virtual void OnCollisionEnter(Collision temas)
     {
-        if (temas11.gameObject.tag == "tas")
+        if (temas.gameObject.tag == "tas")
         {
             // Only starts while taskoy1 is under 0.2 s in, so repeated contacts do not keep
             // restarting it.
@@ -33,9 +33,9 @@ public class taskoyyerJS : MonoBehaviour
         }
     }
 
-    public virtual void OnCollisionExit(Collision temas12)
+    public virtual void OnCollisionExit(Collision temas)
     {
-        if (temas12.gameObject.tag == "tas")
+        if (temas.gameObject.tag == "tas")
         {
             // Exit mirrors enter with taskoy2, a 0.1 s window, and clears aktif.
             if (!(this.animation["taskoy2"].time >= 0.1f))

@@ -17,14 +17,14 @@ public class trapaktifJS : MonoBehaviour
     {
     }
 
-    public virtual void OnCollisionEnter(Collision temas16)
+    public virtual void OnCollisionEnter(Collision temas)
     {
-        if (temas16.gameObject.tag == "Player")
+        if (temas.gameObject.tag == "Player")
         {
             // Only raises TrapJS.aktif; the trap fires on its next Update. Another Player contact
             // triggers it again.
-            TrapJS TRAP = ((TrapJS)(this.trapobje.GetComponent(typeof(TrapJS))));
-            TRAP.aktif = true;
+            TrapJS trap = ((TrapJS)(this.trapobje.GetComponent(typeof(TrapJS))));
+            trap.aktif = true;
         }
     }
 

@@ -62,9 +62,9 @@ public class yukaritas1 : MonoBehaviour
 		return;
 	}
 	
-	public virtual void OnCollisionStay( Collision temas24 )
+	public virtual void OnCollisionStay( Collision temas )
 	{
-		if ( temas24.gameObject.tag == "Player" )
+		if ( temas.gameObject.tag == "Player" )
 		{
 			hareketsw = true;
 		}
@@ -74,9 +74,9 @@ public class yukaritas1 : MonoBehaviour
 	/// <summary>
 	/// Leaving the lift stops the sound at once and sends it back down.
 	/// </summary>
-	public virtual void OnCollisionExit( Collision temas29 )
+	public virtual void OnCollisionExit( Collision temas )
 	{
-		if ( temas29.gameObject.tag == "Player" )
+		if ( temas.gameObject.tag == "Player" )
 		{
 			audio.Stop();
 			hareketsw = false;
