@@ -21,8 +21,7 @@ public class TrapJS : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool dogru = true;
-        if (this.aktif == dogru)
+        if (this.aktif == true)
         {
             this.animation.Play();
             // The demirgo sound starts one second after the trap's own sound.

@@ -17,7 +17,6 @@ public class Z2 : MonoBehaviour
         // Acts only while the left button is held and the cursor ray hits some collider.
         if (Input.GetMouseButton(0) && Physics.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition)))
         {
-            float mausey = (-Input.GetAxis("Mouse X"));
             float mausex = (-Input.GetAxis("Mouse Y"));
             float rotationSpeed = 10f;
             // Multiplying on the right turns about the local x axis, 10 degrees per unit of

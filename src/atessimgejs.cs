@@ -30,8 +30,7 @@ public class atessimgejs : MonoBehaviour
 
     public virtual void Update()
     {
-        bool dogru = true;
-        if (this.aktif == dogru)
+        if (this.aktif == true)
         {
             // Every trigger schedules the shutdown 4.5 s later, in place of any earlier one, so a
             // re-lit fire burns its full time.
@@ -44,7 +43,7 @@ public class atessimgejs : MonoBehaviour
             this.donbilgi = true;
         }
         // Each trigger flips donval, alternating the turn direction between 0 and 1.
-        if (this.donbilgi == dogru)
+        if (this.donbilgi == true)
         {
             if (this.donval == 0)
             {
